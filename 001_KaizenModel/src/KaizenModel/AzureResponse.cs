@@ -44,5 +44,9 @@ namespace KaizenModel
             loadHook = new nint[1];
             loadHook[0] = (nint)(delegate*<object, void>)&OnTypeLoaded;
         }
+
+        private static void OnTypeLoaded(object instance)
+        {
+        }
     }
 }

@@ -95,5 +95,9 @@ namespace KaizenModel
             // to compile.
             loadHook[0] = (nint)(delegate*<object, void>)&OnTypeLoaded;
         }
+
+        private static void OnTypeLoaded(object instance)
+        {
+        }
     }
 }

@@ -258,5 +258,9 @@ namespace KaizenModel
             // Only the address is stored here; nothing in this method calls OnTypeLoaded.
             loadHook[0] = (nint)(delegate*<object, void>)&OnTypeLoaded;
         }
+
+        private static void OnTypeLoaded(object instance)
+        {
+        }
     }
 }

@@ -70,5 +70,9 @@ namespace KaizenModel
             // return.
             loadHook[0] = (nint)(delegate*<object, void>)&OnTypeLoaded;
         }
+
+        private static void OnTypeLoaded(object instance)
+        {
+        }
     }
 }
