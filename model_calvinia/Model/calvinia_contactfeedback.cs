@@ -37,8 +37,7 @@ namespace model_calvinia.Model
 
         public calvinia_contactfeedback()
         {
-            DateTime ts = DateTime.UtcNow;
-            RegistrationTs = ts;
+            RegistrationTs = DateTime.UtcNow;
             Id = Guid.NewGuid().ToString();
         }
     }

@@ -39,8 +39,7 @@ namespace model_calvinia.Model
 
         public calvinia_register()
         {
-            DateTime ts = DateTime.UtcNow;
-            RegistrationTs = ts;
+            RegistrationTs = DateTime.UtcNow;
             Id = Guid.NewGuid().ToString();
          }
     }
